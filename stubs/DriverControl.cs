@@ -31,7 +31,8 @@ namespace BradeVel.BaseClasses.EditDriver
     {
       if (bSave)
       {
-        DriverAPIs[key] = control.Value.ToString();
+        // as the control shows it, rounded to its decimal places
+        DriverAPIs[key] = control.Value.ToString("F" + control.DecimalPlaces);
       }
       else if (DriverAPIs.ContainsKey(key))
       {
@@ -56,9 +57,15 @@ namespace BradeVel.BaseClasses.EditDriver
       }
     }
 
-    // The defaults are what a fresh dialog of this class shows.
+    // The defaults are what a fresh dialog of this class shows. bUpdate shows them in this dialog,
+    // and the settings take them when it is saved; else the settings take them at once.
     protected void SetDefaultValue(bool bUpdate)
     {
+      Hashtable settings = DriverAPIs;
+      if (bUpdate)
+      {
+        DriverAPIs = new Hashtable();
+      }
       using (DriverControl fresh = (DriverControl)Activator.CreateInstance(GetType()))
       {
         fresh.DriverAPIs = DriverAPIs;
@@ -67,6 +74,7 @@ namespace BradeVel.BaseClasses.EditDriver
       if (bUpdate)
       {
         DoDataExchange(false);
+        DriverAPIs = settings;
       }
     }
 

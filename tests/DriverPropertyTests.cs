@@ -75,7 +75,9 @@ namespace BradeVel.Drivers.PELTETIX_UPV.Tests
       Get<NumericUpDown>(dialog, "udTxWait").Value = 250;
       Get<RadioButton>(dialog, "rbUseAnsBck").Checked = true;
       Get<NumericUpDown>(dialog, "udAnsBckMyPort").Value = 5005;
+      Get<NumericUpDown>(dialog, "udTimeout").Text = "3.6";
       dialog.DoDataExchange(true);
+      Assert.Equal("4", settings["[lan],timeout"]);
       Assert.Equal("250", settings["[lan],MyTxWait"]);
       Assert.Equal("1", settings["[lan],UseAnsBck"]);
       Assert.Equal("5005", settings["[lan],AnsBckMyPort"]);
@@ -113,6 +115,8 @@ namespace BradeVel.Drivers.PELTETIX_UPV.Tests
       Assert.Equal(1m, Get<NumericUpDown>(dialog, "udTimeout").Value);
       Assert.True(Get<RadioButton>(dialog, "rbUseAnsBck").Checked);
       Assert.False(dialog.Controls["udTxWait"].Enabled);
+      Assert.Equal("60", driver.DriverAPIs(1)["[lan],timeout"]);
+      dialog.DoDataExchange(true);
       Assert.Equal("1", driver.DriverAPIs(1)["[lan],timeout"]);
       Assert.Equal("1", driver.DriverAPIs(1)["[lan],UseAnsBck"]);
     }
@@ -133,8 +137,8 @@ namespace BradeVel.Drivers.PELTETIX_UPV.Tests
 
       Get<Button>(dialog, "btDefault").PerformClick();
       Assert.Equal(1m, Get<NumericUpDown>(dialog, "nuNodeNo").Value);
-      Assert.Equal("1", settings["[node],NodeNo"]);
-      Assert.Equal("3034", settings["[node],DataSetPort"]);
+      Assert.Equal(3034m, Get<NumericUpDown>(dialog, "udDataSetPort").Value);
+      Assert.Equal("4034", settings["[node],DataSetPort"]);
     }
 
     [Fact]
